@@ -12,7 +12,7 @@ namespace Utils {
         public static string GetMyIP() {
             string str = "";
             // 获取请求，而且接收到json对象的文字内容
-            HttpWebRequest webRequest = (HttpWebRequest)HttpWebRequest.Create("http://www.ip168.com/json.do?view=myipaddress");
+            HttpWebRequest webRequest = (HttpWebRequest)HttpWebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["MyIPUrl"]);
             string html = "";
             using (StreamReader sr = new StreamReader(webRequest.GetResponse().GetResponseStream())) {
                 html = sr.ReadToEnd();
@@ -25,7 +25,7 @@ namespace Utils {
         public static string GetMyIPAddress() {
             string str = "";
             // 获取请求，而且接收到json对象的文字内容
-            HttpWebRequest webRequest = (HttpWebRequest)HttpWebRequest.Create("http://www.ip168.com/json.do?view=myipaddress");
+            HttpWebRequest webRequest = (HttpWebRequest)HttpWebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["MyIPUrl"]);
             string html = "";
             using (StreamReader sr = new StreamReader(webRequest.GetResponse().GetResponseStream())) {
                 html = sr.ReadToEnd();

@@ -11,7 +11,7 @@ namespace Utils {
         public static string BasePath = Directory.GetCurrentDirectory();
 
         // 服务器目录
-        public static string ServerPath = "ftp://203.0.113.10/";
+        public static string ServerPath = System.Configuration.ConfigurationManager.AppSettings["ServerPath"];
         // 任务图片服务器目录
         public static string DoTaskImgServerPath = ServerPath + "DoTaskImg/";
         // 任务图片目录
