@@ -1,4 +1,5 @@
 // Stand-in for the DevComponents DotNetBar library: only the members the GartaVo windows use.
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -23,7 +24,10 @@ namespace DevComponents.DotNetBar
 
 namespace DevComponents.DotNetBar.Controls
 {
-    /// <summary>Combo box that draws its items itself, each by its display text.</summary>
+    /// <summary>
+    /// Combo box that draws its items itself, each by its display text. A new selection in a
+    /// DropDownList box raises TextChanged, as the Windows control does.
+    /// </summary>
     public class ComboBoxEx : ComboBox
     {
         public eDotNetBarStyle Style { get; set; }
@@ -37,6 +41,13 @@ namespace DevComponents.DotNetBar.Controls
                 TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.Left);
             }
             base.OnDrawItem(e);
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            if (DropDownStyle == ComboBoxStyle.DropDownList)
+                OnTextChanged(EventArgs.Empty);
         }
     }
 
