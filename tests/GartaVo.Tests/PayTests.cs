@@ -32,6 +32,28 @@ namespace GartaVo.Tests
             return Ui.Answer(() => Ui.Get<Button>(pay, "btnRegister").PerformClick());
         }
 
+        static void OpenTask(User user)
+        {
+            using (var db = new VelvaLiaDBEntities())
+            {
+                db.DoTasks.Add(new DoTask { UserId = user.Id, Status = Utils.Constant.DoTask_Status0 });
+                db.SaveChanges();
+            }
+        }
+
+        /// <summary>With a task in progress: shows the account info (as P2), then picks the type; returns the messages.</summary>
+        static List<string> PickWhileATaskIsOpen(User user, string type)
+        {
+            OpenTask(user);
+            using (var pay = new FrmPay())
+            {
+                pay.Show();
+                Ui.Answer(() => Ui.Click(pay, "lblAccountInfo"));
+                var cbPayType = Ui.Get<ComboBox>(pay, "cbPayType");
+                return Ui.Answer(() => cbPayType.SelectedIndex = cbPayType.FindStringExact(type));
+            }
+        }
+
         static List<Log> Logs(User user)
         {
             using (var db = new VelvaLiaDBEntities())
@@ -63,11 +85,7 @@ namespace GartaVo.Tests
                 pay.Show();
                 var text = Ui.Answer(() => Ui.Click(pay, "lblAccountInfo")).Single();
                 Assert.Equal("帐号：" + user.UserName + "\r\n余额：123.00元\r\n发布点：45个\r\n是否可兑换余额|提现：可以", text);
-                using (var db = new VelvaLiaDBEntities())
-                {
-                    db.DoTasks.Add(new DoTask { UserId = user.Id, Status = Utils.Constant.DoTask_Status0 });
-                    db.SaveChanges();
-                }
+                OpenTask(user);
                 Assert.EndsWith("提现：不可以", Ui.Answer(() => Ui.Click(pay, "lblAccountInfo")).Single());
             }
         }
@@ -187,18 +205,7 @@ namespace GartaVo.Tests
                 Assert.Equal("兑换发布点最低为100个起兑", Submit(pay).First());
             using (var pay = Open("兑换余额", "200"))
                 Assert.Equal(new[] { "帐号发布点不足,请重新输入" }, Submit(pay));
-            using (var db = new VelvaLiaDBEntities())
-            {
-                db.DoTasks.Add(new DoTask { UserId = user.Id, Status = Utils.Constant.DoTask_Status0 });
-                db.SaveChanges();
-            }
-            using (var pay = new FrmPay())
-            {
-                pay.Show();
-                Ui.Answer(() => Ui.Click(pay, "lblAccountInfo"));
-                var cbPayType = Ui.Get<ComboBox>(pay, "cbPayType");
-                Assert.Equal(new[] { "暂不可兑换余额,请查看交易类型说明" }, Ui.Answer(() => cbPayType.SelectedIndex = cbPayType.FindStringExact("兑换余额")));
-            }
+            Assert.Equal(new[] { "暂不可兑换余额,请查看交易类型说明" }, PickWhileATaskIsOpen(user, "兑换余额"));
             Assert.Equal((0m, 150), (Ui.AccountOf(user).Balance.Value, Ui.AccountOf(user).Coupon.Value));
         }
 
@@ -240,16 +247,8 @@ namespace GartaVo.Tests
                     db.Attrs.Single(c => c.Code == "EnableMoney").Value = "1";
                     db.SaveChanges();
                 }
-                db.DoTasks.Add(new DoTask { UserId = user.Id, Status = Utils.Constant.DoTask_Status0 });
-                db.SaveChanges();
             }
-            using (var pay = new FrmPay())
-            {
-                pay.Show();
-                Ui.Answer(() => Ui.Click(pay, "lblAccountInfo"));
-                var cbPayType = Ui.Get<ComboBox>(pay, "cbPayType");
-                Assert.Equal(new[] { "暂不可提取现金,请查看交易类型说明" }, Ui.Answer(() => cbPayType.SelectedIndex = cbPayType.FindStringExact("提取现金")));
-            }
+            Assert.Equal(new[] { "暂不可提取现金,请查看交易类型说明" }, PickWhileATaskIsOpen(user, "提取现金"));
             Assert.Equal(50m, Ui.AccountOf(user).Balance);
         }
 
