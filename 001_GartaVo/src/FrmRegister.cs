@@ -43,7 +43,7 @@ namespace GartaVo
                 }
                 else
                 {
-                    MessageBox.Show(string.Format("头像大小超出限制（{0}*{1}）", Utils.Constant.HeadPicHeight, Utils.Constant.HeadPicWidth), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(string.Format("头像大小超出限制（{0}*{1}）", db.Attrs.SingleOrDefault(c => c.Code == Utils.Constant.HeadPicHeight).Value, db.Attrs.SingleOrDefault(c => c.Code == Utils.Constant.HeadPicWidth).Value), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
         }

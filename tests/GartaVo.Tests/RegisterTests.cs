@@ -93,7 +93,7 @@ namespace GartaVo.Tests
             using (var register = Open())
             {
                 var texts = ChooseHead(register, Png(300, 100));
-                Assert.StartsWith("头像大小超出限制", texts.Single());
+                Assert.Equal("头像大小超出限制（" + Ui.Attr("HeadPicHeight") + "*" + Ui.Attr("HeadPicWidth") + "）", texts.Single());
                 Assert.False(File.Exists(temp));
                 Assert.Empty(ChooseHead(register, Png(60, 40)));
                 Assert.True(File.Exists(temp));
