@@ -195,6 +195,9 @@ namespace GartaVo.Tests
                 Assert.Equal(new[] { "兑换余额成功" }, Submit(pay));
             }
             Assert.Equal((10m, 30), (Ui.AccountOf(user).Balance.Value, Ui.AccountOf(user).Coupon.Value));
+            Ui.NewUser(0, 150, "会员用户");
+            using (var pay = Open("兑换余额", "120"))
+                Assert.Equal("总金额：12元", Ui.Text(pay, "lblMoneyCount"));
         }
 
         [Fact]
