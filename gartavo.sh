@@ -4,8 +4,7 @@
 #   ./gartavo.sh start [vip|pay <UserName>] the same servers, then the register, VIP or pay window
 set -e
 cd "$(dirname "$0")"
-ROOT=$PWD
-RUN=$ROOT/.run
+RUN=$PWD/.run
 mkdir -p "$RUN/ftp/HeadImg"
 
 need=""
@@ -18,9 +17,9 @@ if [ -n "$need" ]; then
 fi
 
 # MariaDB (old_mode for MySql.Data 6.9.5), the FTP server and the IP service stand-in, on this machine only
-if ! mysqladmin ping --silent 2>/dev/null; then
+if ! mysqladmin ping --silent >/dev/null 2>&1; then
   (mysqld_safe --old-mode=UTF8_IS_UTF8MB3,NO_NULL_COLLATION_IDS >"$RUN/mariadb.log" 2>&1 &)
-  for i in $(seq 60); do mysqladmin ping --silent 2>/dev/null && break; sleep 1; done
+  for i in $(seq 60); do mysqladmin ping --silent >/dev/null 2>&1 && break; sleep 1; done
 fi
 pgrep -f "pyftpdlib -i 127.0.0.1 -p 2121" >/dev/null ||
   (/usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -w -d "$RUN/ftp" -u '<FTP_USER>' -P '<FTP_PASSWORD>' >"$RUN/ftp.log" 2>&1 &)
@@ -44,7 +43,7 @@ case "$1" in
     ;;
   start)
     database VelvaLiaDB
-    dotnet build 001_GartaVo/GartaVo.csproj -v q -nologo >/dev/null
+    dotnet build 001_GartaVo/GartaVo.csproj -v q -nologo -clp:ErrorsOnly
     shift
     cd 001_GartaVo/bin/Debug/net48
     if [ -z "$DISPLAY" ]; then exec xvfb-run -a mono GartaVo.exe "$@"; fi
