@@ -164,7 +164,7 @@ namespace GartaVo.Tests
                 Assert.Equal("总金额：2.5元", Ui.Text(pay, "lblMoneyCount"));
                 Assert.Equal(new[] { "购买发布点成功" }, Submit(pay));
             }
-            Assert.Equal((97.5m, 25), (Ui.AccountOf(user).Balance.Value, Ui.AccountOf(user).Coupon.Value));
+            Assert.Equal((97.5m, 25), Ui.Wallet(user));
             Ui.NewUser(100, 0, "会员用户");
             using (var pay = Open("购买发布点", "25"))
                 Assert.Equal("总金额：2.08元", Ui.Text(pay, "lblMoneyCount"));
@@ -179,7 +179,7 @@ namespace GartaVo.Tests
                 Assert.Equal("总金额：40元", Ui.Text(pay, "lblMoneyCount"));
                 Assert.Equal(new[] { "购买发布点成功" }, Submit(pay));
             }
-            Assert.Equal((5m, 500), (Ui.AccountOf(user).Balance.Value, Ui.AccountOf(user).Coupon.Value));
+            Assert.Equal((5m, 500), Ui.Wallet(user));
             using (var pay = Open("购买发布点", "小卡（100个）"))
                 Assert.Equal(new[] { "帐号余额不足,请先充值" }, Submit(pay));
             Assert.Equal(5m, Ui.AccountOf(user).Balance);
@@ -194,7 +194,7 @@ namespace GartaVo.Tests
                 Assert.Equal("总金额：10元", Ui.Text(pay, "lblMoneyCount"));
                 Assert.Equal(new[] { "兑换余额成功" }, Submit(pay));
             }
-            Assert.Equal((10m, 30), (Ui.AccountOf(user).Balance.Value, Ui.AccountOf(user).Coupon.Value));
+            Assert.Equal((10m, 30), Ui.Wallet(user));
             Ui.NewUser(0, 150, "会员用户");
             using (var pay = Open("兑换余额", "120"))
                 Assert.Equal("总金额：12元", Ui.Text(pay, "lblMoneyCount"));
@@ -209,7 +209,7 @@ namespace GartaVo.Tests
             using (var pay = Open("兑换余额", "200"))
                 Assert.Equal(new[] { "帐号发布点不足,请重新输入" }, Submit(pay));
             Assert.Equal(new[] { "暂不可兑换余额,请查看交易类型说明" }, PickWhileATaskIsOpen(user, "兑换余额"));
-            Assert.Equal((0m, 150), (Ui.AccountOf(user).Balance.Value, Ui.AccountOf(user).Coupon.Value));
+            Assert.Equal((0m, 150), Ui.Wallet(user));
         }
 
         [Fact]

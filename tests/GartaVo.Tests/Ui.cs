@@ -77,5 +77,12 @@ namespace GartaVo.Tests
             using (var db = new VelvaLiaDBEntities())
                 return db.Accounts.Include("User").Single(c => c.UserId == user.Id);
         }
+
+        /// <summary>The user's balance and points, read once.</summary>
+        public static (decimal, int) Wallet(User user)
+        {
+            var account = AccountOf(user);
+            return (account.Balance.Value, account.Coupon.Value);
+        }
     }
 }
