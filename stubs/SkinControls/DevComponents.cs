@@ -26,7 +26,8 @@ namespace DevComponents.DotNetBar.Controls
 {
     /// <summary>
     /// Combo box that draws its items itself, each by its display text. A new selection in a
-    /// DropDownList box raises TextChanged, as the Windows control does.
+    /// DropDownList box raises TextChanged, and a committed row's text goes into the box (Mono leaves
+    /// it when that row was already selected), as the Windows control does.
     /// </summary>
     public class ComboBoxEx : ComboBox
     {
@@ -48,6 +49,13 @@ namespace DevComponents.DotNetBar.Controls
             base.OnSelectedIndexChanged(e);
             if (DropDownStyle == ComboBoxStyle.DropDownList)
                 OnTextChanged(EventArgs.Empty);
+        }
+
+        protected override void OnSelectionChangeCommitted(EventArgs e)
+        {
+            base.OnSelectionChangeCommitted(e);
+            if (SelectedIndex >= 0 && Text != GetItemText(SelectedItem))
+                Text = GetItemText(SelectedItem);
         }
     }
 
