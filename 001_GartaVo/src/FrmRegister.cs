@@ -33,13 +33,13 @@ namespace GartaVo
             if (result == DialogResult.OK)
             {
                 string path = ofdHeadPic.FileName;
-                Image image = Image.FromFile(path);
+                using (Image image = Image.FromFile(path))
                 if (image.Height <= Convert.ToInt32(db.Attrs.SingleOrDefault(c => c.Code == Utils.Constant.HeadPicHeight).Value) && image.Width <= Convert.ToInt32(db.Attrs.SingleOrDefault(c => c.Code == Utils.Constant.HeadPicWidth).Value))
                 {
                     headName = Utils.Constant.HeadPath + @"\" + Utils.TimeUtils.GetTimeByString("_") + ".png";
                     System.IO.File.Copy(path, headName, true);
                     System.IO.File.Copy(path, Utils.Constant.HeadPath + @"\" + "temp.png", true);
-                    this.pnlImgTx.BackgroundImage = Image.FromFile(Utils.Constant.HeadPath + @"\" + "temp.png");
+                    this.pnlImgTx.BackgroundImage = Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(Utils.Constant.HeadPath + @"\" + "temp.png")));
                 }
                 else
                 {
@@ -108,7 +108,7 @@ namespace GartaVo
             Model.User u = new Model.User
             {
                 UserName = this.txtUserName.Text.Trim(),
-                Password = this.txtPwd.Text.Trim(),
+                Password = Utils.StringUtils.HashPassword(this.txtPwd.Text.Trim()),
                 UCode = this.txtOptionCode.Text.Trim(),
                 QQId = this.txtQQ.Text.Trim(),
                 Email = this.txtEmail.Text.Trim(),
@@ -123,13 +123,13 @@ namespace GartaVo
             int count = 0;
             for (int i = 0; i < userList.Count; i++)
             {
-                if (userList[i].CreateTime.Value.DayOfYear == DateTime.Now.DayOfYear)
+                if (userList[i].CreateTime.Value.Date == DateTime.Now.Date)
                 {
                     count++;
                 }
                 if (count >= 2)
                 {
-                    MessageBox.Show("同一IP每天限制注册2个帐号", "系统提示", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
+                    MessageBox.Show("同一IP每天限制注册2个帐号", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
             }
@@ -172,7 +172,7 @@ namespace GartaVo
             {
                 if (headName.Length <= 0)
                 {
-                    System.IO.File.Move(Utils.Constant.HeadPath + "defaultHead.png", Utils.Constant.HeadPath + this.txtUserName.Text.Trim() + ".png");
+                    System.IO.File.Copy(Utils.Constant.HeadPath + "defaultHead.png", Utils.Constant.HeadPath + this.txtUserName.Text.Trim() + ".png");
                     Utils.APIUtils.UploadFile(Utils.Constant.HeadPathServerPath + this.txtUserName.Text.Trim() + ".png", Utils.Constant.HeadPath + this.txtUserName.Text.Trim() + ".png");
                 }
                 else

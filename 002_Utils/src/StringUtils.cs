@@ -1,3 +1,7 @@
+using System;
+using System.Linq;
+using System.Security.Cryptography;
+
 namespace Utils {
     /// <summary>
     /// 字符串相关工具
@@ -15,6 +19,17 @@ namespace Utils {
                 return Str.Substring(Str.Length - 2) + Str.Substring(0, Str.Length - 2);
             } else
                 return Str.Substring(1, Str.Length - 1) + Str.Substring(0, 1);
+        }
+
+        /// <summary>
+        /// 密码加盐散列（PBKDF2-SHA256）
+        /// </summary>
+        /// <param name="Str">密码</param>
+        /// <returns>Base64（16字节盐 + 32字节散列）</returns>
+        public static string HashPassword(string Str) {
+            using (Rfc2898DeriveBytes key = new Rfc2898DeriveBytes(Str, 16, 100000, HashAlgorithmName.SHA256)) {
+                return Convert.ToBase64String(key.Salt.Concat(key.GetBytes(32)).ToArray());
+            }
         }
 
     }

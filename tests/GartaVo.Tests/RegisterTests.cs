@@ -3,6 +3,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Security.Cryptography;
 using System.Windows.Forms;
 using CCWin.SkinControl;
 using Model;
@@ -130,6 +131,9 @@ namespace GartaVo.Tests
             {
                 var user = db.Users.Single(c => c.UserName == name);
                 Assert.Equal(("普通用户", "127.0.0.1", name + ".png", "123"), (user.Status, user.CreateIP, user.HeadPic, user.UCode));
+                byte[] stored = Convert.FromBase64String(user.Password);
+                using (var key = new Rfc2898DeriveBytes("secret", stored.Take(16).ToArray(), 100000, HashAlgorithmName.SHA256))
+                    Assert.Equal(stored.Skip(16), key.GetBytes(32));
                 var account = db.Accounts.Single(c => c.UserId == user.Id);
                 Assert.Equal((decimal.Parse(Ui.Attr("RegisterBalance")), int.Parse(Ui.Attr("RegisterCoupon")), "0"), (account.Balance.Value, account.Coupon.Value, account.Levels));
                 Assert.Equal(Ui.Attr("RegisterLeetter"), db.Letters.Single(c => c.Recipients == user.Id).Contents);
@@ -137,6 +141,20 @@ namespace GartaVo.Tests
             Assert.True(File.Exists(Constant.HeadPath + name + ".png"));
             string back = Path.Combine(Pictures, NewName() + ".back");
             Assert.Equal(new Size(30, 20), APIUtils.DownloadFile(Constant.HeadPathServerPath + name + ".png", back).Size);
+        }
+
+        [Fact]
+        public void RegisterWithoutAPictureStoresACopyOfTheDefaultHead()
+        {
+            string name = NewName();
+            File.Copy(Png(10, 10), Constant.HeadPath + "defaultHead.png", true);
+            using (var register = Open())
+            {
+                Fill(register, name);
+                Ui.Answer(() => Ui.Get<Button>(register, "btnRegister").PerformClick());
+            }
+            Assert.True(File.Exists(Constant.HeadPath + name + ".png"));
+            Assert.True(File.Exists(Constant.HeadPath + "defaultHead.png"));
         }
 
         [Fact]
@@ -173,6 +191,13 @@ namespace GartaVo.Tests
             string[] names = { NewName(), NewName(), NewName() };
             using (var register = Open())
             {
+                // Two accounts from this IP on this day of the year, four years ago, don't count.
+                using (var db = new VelvaLiaDBEntities())
+                {
+                    db.Users.Add(new User { UserName = NewName(), CreateIP = "127.0.0.1", CreateTime = DateTime.Now.AddYears(-4) });
+                    db.Users.Add(new User { UserName = NewName(), CreateIP = "127.0.0.1", CreateTime = DateTime.Now.AddYears(-4) });
+                    db.SaveChanges();
+                }
                 Fill(register, names[0]);
                 Ui.Answer(() => Ui.Get<Button>(register, "btnRegister").PerformClick());
             }
