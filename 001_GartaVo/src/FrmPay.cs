@@ -171,7 +171,7 @@ namespace GartaVo
             if (cbPayType.Text == "兑换余额")
             {
 
-                if (msg.ToString().Contains("不可以"))
+                if (HasUnfinishedDoTask())
                 {
                     MessageBox.Show("暂不可兑换余额,请查看交易类型说明", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
@@ -196,7 +196,7 @@ namespace GartaVo
                 txtName.Visible = true;
                 txtAccountNo.Visible = true;
 
-                if (msg.ToString().Contains("不可以"))
+                if (HasUnfinishedDoTask())
                 {
                     MessageBox.Show("暂不可提取现金,请查看交易类型说明", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
@@ -245,14 +245,15 @@ namespace GartaVo
                 int count = 0;
                 if (int.TryParse(this.cbCount.Text.Trim(), out count) == false)
                 {
-                    if (this.cbCount.Text.Trim().Contains("卡") == false)
+                    List<Attr> cards = db.Attrs.Where(t => t.Code == Constant.PurchaseCoupon && t.Value.Contains(this.cbCount.Text.Trim())).ToList();
+                    if (this.cbCount.Text.Trim().Contains("卡") == false || cards.Count != 1)
                     {
                         this.cbCount.Text = "输入选择或其他数量";
                         this.cbCount.Focus();
                         return;
                     }
 
-                    money = int.Parse(db.Attrs.SingleOrDefault(t => t.Code == Constant.PurchaseCoupon && t.Value.Contains(this.cbCount.Text.Trim())).Name);
+                    money = int.Parse(cards[0].Name);
 
 
 
@@ -411,8 +412,13 @@ namespace GartaVo
                 int.TryParse(this.cbCount.Text.Trim(), out amount);
                 if (amount <= 0)
                 {
-                    string key = this.cbCount.Text.Trim().Split('（')[1];
-                    int.TryParse(key.Split('个')[0], out amount);
+                    string[] keys = this.cbCount.Text.Trim().Split('（');
+                    if (keys.Length < 2)
+                    {
+                        MessageBox.Show("请输入正确购买数量", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        return;
+                    }
+                    int.TryParse(keys[1].Split('个')[0], out amount);
                 }
                 Log log = new Log()
                 {
@@ -440,6 +446,11 @@ namespace GartaVo
             }
             if (cbPayType.Text == "兑换余额")
             {
+                if (HasUnfinishedDoTask())
+                {
+                    MessageBox.Show("暂不可兑换余额,请查看交易类型说明", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
                 int amount = -1;
                 int.TryParse(count, out amount);
                 if (amount <= 0)
@@ -483,6 +494,16 @@ namespace GartaVo
             }
             if (cbPayType.Text == "提取现金")
             {
+                if (HasUnfinishedDoTask())
+                {
+                    MessageBox.Show("暂不可提取现金,请查看交易类型说明", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                if (db.Attrs.SingleOrDefault(c => c.Code == Constant.EnableMoney).Value == "0")
+                {
+                    MessageBox.Show("提取现金功能暂不可用，有问题请【联系客服】", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
                 Log log = new Log()
                 {
                     UserName = Constant.Current_User.UserName,
@@ -508,6 +529,14 @@ namespace GartaVo
 
             }
 
+        }
+
+        /// <summary>
+        /// 是否有未完成的任务（有则不可兑换余额|提现）
+        /// </summary>
+        private bool HasUnfinishedDoTask()
+        {
+            return db.DoTasks.Count(c => c.UserId == Constant.Current_User.Id && c.Status == Constant.DoTask_Status0) > 0;
         }
 
         /// <summary>

@@ -41,17 +41,14 @@ namespace GartaVo.Tests
             }
         }
 
-        /// <summary>With a task in progress: shows the account info (as P2), then picks the type; returns the messages.</summary>
-        static List<string> PickWhileATaskIsOpen(User user, string type)
+        /// <summary>With a task in progress, the account info not asked for: picks the type, types the count and submits; returns the messages.</summary>
+        static List<string> PickWhileATaskIsOpen(User user, string type, string count)
         {
             OpenTask(user);
-            using (var pay = new FrmPay())
-            {
-                pay.Show();
-                Ui.Answer(() => Ui.Click(pay, "lblAccountInfo"));
-                var cbPayType = Ui.Get<ComboBox>(pay, "cbPayType");
-                return Ui.Answer(() => cbPayType.SelectedIndex = cbPayType.FindStringExact(type));
-            }
+            var texts = new List<string>();
+            using (var pay = Open(type, count, texts))
+                texts.AddRange(Submit(pay));
+            return texts;
         }
 
         static List<Log> Logs(User user)
@@ -174,6 +171,8 @@ namespace GartaVo.Tests
         public void BuyPointsByPackageOrRefuseWhenTooPoor()
         {
             var user = Ui.NewUser(45, 0);
+            using (var pay = Open("购买发布点", "卡"))
+                Assert.Equal("输入选择或其他数量", Ui.Text(pay, "cbCount"));
             using (var pay = Open("购买发布点", "大卡（500个）"))
             {
                 Assert.Equal("总金额：40元", Ui.Text(pay, "lblMoneyCount"));
@@ -208,7 +207,7 @@ namespace GartaVo.Tests
                 Assert.Equal("兑换发布点最低为100个起兑", Submit(pay).First());
             using (var pay = Open("兑换余额", "200"))
                 Assert.Equal(new[] { "帐号发布点不足,请重新输入" }, Submit(pay));
-            Assert.Equal(new[] { "暂不可兑换余额,请查看交易类型说明" }, PickWhileATaskIsOpen(user, "兑换余额"));
+            Assert.Equal(new[] { "暂不可兑换余额,请查看交易类型说明", "暂不可兑换余额,请查看交易类型说明" }, PickWhileATaskIsOpen(user, "兑换余额", "120"));
             Assert.Equal((0m, 150), Ui.Wallet(user));
         }
 
@@ -243,7 +242,10 @@ namespace GartaVo.Tests
                 {
                     texts.Clear();
                     using (var pay = Open("提取现金", "20", texts))
+                    {
                         Assert.Equal("提取现金功能暂不可用，有问题请【联系客服】", texts.First());
+                        Assert.Equal(new[] { "提取现金功能暂不可用，有问题请【联系客服】" }, Submit(pay));
+                    }
                 }
                 finally
                 {
@@ -251,7 +253,7 @@ namespace GartaVo.Tests
                     db.SaveChanges();
                 }
             }
-            Assert.Equal(new[] { "暂不可提取现金,请查看交易类型说明" }, PickWhileATaskIsOpen(user, "提取现金"));
+            Assert.Equal(new[] { "暂不可提取现金,请查看交易类型说明", "暂不可提取现金,请查看交易类型说明" }, PickWhileATaskIsOpen(user, "提取现金", "20"));
             Assert.Equal(50m, Ui.AccountOf(user).Balance);
         }
 
