@@ -79,13 +79,13 @@ namespace Utils {
         public static string GetFileNameByTime(string Type) {
             string str = "";
             string Year = DateTime.Now.Year.ToString();
-            string Month = DateTime.Now.Month.ToString();
-            string Day = DateTime.Now.Day.ToString();
+            string Month = DateTime.Now.Month.ToString("00");
+            string Day = DateTime.Now.Day.ToString("00");
 
-            string Hour = DateTime.Now.Hour.ToString();
-            string Minute = DateTime.Now.Minute.ToString();
-            string Second = DateTime.Now.Second.ToString();
-            string Millisecond = DateTime.Now.Millisecond.ToString();
+            string Hour = DateTime.Now.Hour.ToString("00");
+            string Minute = DateTime.Now.Minute.ToString("00");
+            string Second = DateTime.Now.Second.ToString("00");
+            string Millisecond = DateTime.Now.Millisecond.ToString("000");
 
             str = Year + Month + Day + Hour + Minute + Second + Millisecond + "." + Type;
             return str;
