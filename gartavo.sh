@@ -25,12 +25,12 @@ pgrep -f "pyftpdlib -i 127.0.0.1 -p 2121" >/dev/null ||
   (/usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -w -d "$RUN/ftp" -u '<FTP_USER>' -P '<FTP_PASSWORD>' >"$RUN/ftp.log" 2>&1 &)
 pgrep -f "stubs/ipservice.py" >/dev/null || (python3 stubs/ipservice.py 8168 >"$RUN/ip.log" 2>&1 &)
 
-# database $1 from 003_Model/src/VelvaLiaDB.sql; "fresh" drops it first
+# database $1 from Model/VelvaLiaDB.sql; "fresh" drops it first
 database() {
   [ "$2" = fresh ] && mysql -uroot -e "DROP DATABASE IF EXISTS $1"
   if ! mysql -uroot -e "USE $1" 2>/dev/null; then
     mysql -uroot -e "CREATE DATABASE $1 CHARACTER SET utf8mb4"
-    mysql -uroot "$1" <003_Model/src/VelvaLiaDB.sql
+    mysql -uroot "$1" <Model/VelvaLiaDB.sql
   fi
   mysql -uroot -e "CREATE USER IF NOT EXISTS 'gartavo'@'127.0.0.1' IDENTIFIED BY 'gartavo';
     GRANT ALL ON $1.* TO 'gartavo'@'127.0.0.1'"
@@ -43,9 +43,9 @@ case "$1" in
     ;;
   start)
     database VelvaLiaDB
-    dotnet build 001_GartaVo/GartaVo.csproj -v q -nologo -clp:ErrorsOnly
+    dotnet build GartaVo/GartaVo.csproj -v q -nologo -clp:ErrorsOnly
     shift
-    cd 001_GartaVo/bin/Debug/net48
+    cd GartaVo/bin/Debug/net48
     if [ -z "$DISPLAY" ]; then exec xvfb-run -a mono GartaVo.exe "$@"; fi
     exec mono GartaVo.exe "$@"
     ;;
