@@ -138,7 +138,7 @@ namespace GartaVo
                 txtAccountNo.Visible = true;
 
                 DataTable dt = new DataTable();
-                FillDboDefault(dt);
+                FillCboDefault(dt);
                 this.cbCount.DropDownStyle = ComboBoxStyle.DropDown;
                 this.cbCount.DataSource = dt;
                 this.cbCount.Text = "输入选择或其他数量";
@@ -183,7 +183,7 @@ namespace GartaVo
                 txtAccountNo.Visible = false;
 
                 DataTable dt = new DataTable();
-                FillDboDefault(dt);
+                FillCboDefault(dt);
                 this.cbCount.DropDownStyle = ComboBoxStyle.DropDown;
                 this.cbCount.DataSource = dt;
                 this.cbCount.Text = "输入选择或其他数量";
@@ -207,7 +207,7 @@ namespace GartaVo
                     return;
                 }
                 DataTable dt = new DataTable();
-                FillDboDefault(dt);
+                FillCboDefault(dt);
                 this.cbCount.DropDownStyle = ComboBoxStyle.DropDown;
                 this.cbCount.DataSource = dt; this.cbCount.Text = "输入选择或其他数量";
             }
@@ -343,7 +343,7 @@ namespace GartaVo
                 string key = this.lblMoneyCount.Text.Split('：')[1];
                 price = decimal.Parse(key.Split('元')[0]);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("请输入正确购买数量", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -359,8 +359,8 @@ namespace GartaVo
                 MessageBox.Show("请输入正确数据", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            var suer = db.Users.SingleOrDefault(c => c.UserName == userName && c.UCode == code);
-            if (suer == null || suer.Id == 0)
+            var user = db.Users.SingleOrDefault(c => c.UserName == userName && c.UCode == code);
+            if (user == null || user.Id == 0)
             {
                 MessageBox.Show("用户信息不匹配", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -388,7 +388,7 @@ namespace GartaVo
             if (cbPayType.Text == "购买会员")
             {
                 Log log = ObjUtils.GetLog(Constant.Current_User.UserName, DateTime.Now, Constant.Log_Type5, "购买会员:" + count, 0, Constant.Log_Status1, price, JiaoYiHao);
-                Account account = suer.Accounts.SingleOrDefault(c => c.UserId == Constant.Current_User.Id);
+                Account account = user.Accounts.SingleOrDefault(c => c.UserId == Constant.Current_User.Id);
                 if (account.Balance < price && account.Balance != null)
                 {
                     MessageBox.Show("帐号余额不足,请先充值", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -396,7 +396,7 @@ namespace GartaVo
                 }
                 account.Balance = account.Balance - price;
                 db.Logs.Add(log);
-                account.Levels = "1";
+                account.Levels = Constant.User_Level1;
                 account.User.Status = Constant.UserStatus_HuiYuan;
                 DateTime dt = account.EndTime.HasValue ? account.EndTime.Value : System.DateTime.Now;
                 dt = dt.AddMonths(int.Parse(count.Split('个')[0]));
@@ -430,7 +430,7 @@ namespace GartaVo
                     DealCode = JiaoYiHao,
                     Status = Constant.Log_Status1
                 };
-                Account account = suer.Accounts.SingleOrDefault(c => c.UserId == Constant.Current_User.Id);
+                Account account = user.Accounts.SingleOrDefault(c => c.UserId == Constant.Current_User.Id);
                 if (account.Balance < price)
                 {
                     MessageBox.Show("帐号余额不足,请先充值", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -477,7 +477,7 @@ namespace GartaVo
                     Status = Constant.Log_Status1
                 };
 
-                Account account = suer.Accounts.SingleOrDefault(c => c.UserId == Constant.Current_User.Id);
+                Account account = user.Accounts.SingleOrDefault(c => c.UserId == Constant.Current_User.Id);
 
                 if (account.Coupon < int.Parse(count))
                 {
@@ -515,7 +515,7 @@ namespace GartaVo
                     Status = Constant.Log_Status0
                 };
 
-                Account account = suer.Accounts.SingleOrDefault(c => c.UserId == Constant.Current_User.Id);
+                Account account = user.Accounts.SingleOrDefault(c => c.UserId == Constant.Current_User.Id);
                 if (account.Balance < price)
                 {
                     MessageBox.Show("账户余额不足,请先兑换", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -543,7 +543,7 @@ namespace GartaVo
         /// 填空值
         /// </summary>
         /// <param name="dt"></param>
-        public void FillDboDefault(DataTable dt)
+        public void FillCboDefault(DataTable dt)
         {
 
             dt = new DataTable();
@@ -580,7 +580,7 @@ namespace GartaVo
                 var dr = dt.NewRow();
                 if (i == -1)
                 {
-                    FillDboDefault(dt);
+                    FillCboDefault(dt);
                 }
                 else
                 {

@@ -25,14 +25,14 @@ namespace GartaVo
             // ToList runs the query once, so the three lookups below filter in memory.
             var lstAttr = db.Attrs.Where(c => c.Code == Constant.PurchaseVIP).ToList();
             // An entry's Value holds the duration text and its Name holds the price shown.
-            string value1 = lstAttr.SingleOrDefault(c => c.Value.Contains("1个月")).Name;
-            lblCard1.Text = "月卡：" + value1 + "元";
+            string price1 = lstAttr.SingleOrDefault(c => c.Value.Contains("1个月")).Name;
+            lblCard1.Text = "月卡：" + price1 + "元";
 
-            string value2 = lstAttr.SingleOrDefault(c => c.Value.Contains("6个月")).Name;
-            lblCard2.Text = "半年卡：" + value2 + "元";
+            string price2 = lstAttr.SingleOrDefault(c => c.Value.Contains("6个月")).Name;
+            lblCard2.Text = "半年卡：" + price2 + "元";
 
-            string value3 = lstAttr.SingleOrDefault(c => c.Value.Contains("12个月")).Name;
-            lblCard3.Text = "年卡：" + value3 + "元";
+            string price3 = lstAttr.SingleOrDefault(c => c.Value.Contains("12个月")).Name;
+            lblCard3.Text = "年卡：" + price3 + "元";
         }
 
         private void btnCard1_Click(object sender, EventArgs e)
