@@ -10,7 +10,6 @@ namespace Utils {
     public class APIUtils {
 
         public static string GetMyIP() {
-            string str = "";
             // 获取请求，而且接收到json对象的文字内容
             HttpWebRequest webRequest = (HttpWebRequest)HttpWebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["MyIPUrl"]);
             string html = "";
@@ -18,12 +17,10 @@ namespace Utils {
                 html = sr.ReadToEnd();
             }
             string viewhtml = html.Split('[')[1];
-            str = viewhtml.Split(']')[0];
-            return str;
+            return viewhtml.Split(']')[0];
         }
 
         public static string GetMyIPAddress() {
-            string str = "";
             // 获取请求，而且接收到json对象的文字内容
             HttpWebRequest webRequest = (HttpWebRequest)HttpWebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["MyIPUrl"]);
             string html = "";
@@ -31,8 +28,7 @@ namespace Utils {
                 html = sr.ReadToEnd();
             }
             string viewhtml = html.Split(']')[1];
-            str = viewhtml.Split('：')[1];
-            return str;
+            return viewhtml.Split('：')[1];
         }
 
         public static Image DownloadFile(String url, String path) {

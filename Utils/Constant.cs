@@ -23,7 +23,7 @@ namespace Utils {
 
         // 头像目录
         public static string HeadPath = BasePath + "\\HeadImg\\";
-        // 头像目录
+        // 头像服务器目录
         public static string HeadPathServerPath = ServerPath + "HeadImg/";
         // 头像高度
         public static string HeadPicHeight = "HeadPicHeight";
@@ -59,7 +59,7 @@ namespace Utils {
 
         // 管理员支付宝账号
         public static string OfficialZhi = "OfficialZhi";
-        // 管理员支付宝账号
+        // 管理员财付通账号
         public static string OfficialCai = "OfficialCai";
         // 付款信息
         public static string PayInfo = "PayInfo";

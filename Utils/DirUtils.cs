@@ -19,12 +19,11 @@ namespace Utils {
         /// <param name="Create">是否创建</param>
         /// <returns>是否创建成功或存在对应目录</returns>
         public static bool IsExistDir(string Name, bool Create = true) {
-            String str = Name;
-            if (!Directory.Exists(str) && Create) {
-                Directory.CreateDirectory(str);
+            if (!Directory.Exists(Name) && Create) {
+                Directory.CreateDirectory(Name);
                 return true;
             }
-            return Directory.Exists(str);
+            return Directory.Exists(Name);
         }
 
         /// <summary>
@@ -34,12 +33,11 @@ namespace Utils {
         /// <param name="Create">是否创建</param>
         /// <returns>是否创建成功或已存在文件</returns>
         public static bool IsExistFile(string Name, bool Create = false) {
-            String str = Name;
-            if (!File.Exists(str) && Create) {
-                File.Create(str).Close();
+            if (!File.Exists(Name) && Create) {
+                File.Create(Name).Close();
                 return true;
             }
-            return File.Exists(str);
+            return File.Exists(Name);
         }
 
         /// <summary>
@@ -77,7 +75,6 @@ namespace Utils {
         /// </summary>
         /// <returns>按时间截取文件名称</returns>
         public static string GetFileNameByTime(string Type) {
-            string str = "";
             string Year = DateTime.Now.Year.ToString();
             string Month = DateTime.Now.Month.ToString("00");
             string Day = DateTime.Now.Day.ToString("00");
@@ -87,8 +84,7 @@ namespace Utils {
             string Second = DateTime.Now.Second.ToString("00");
             string Millisecond = DateTime.Now.Millisecond.ToString("000");
 
-            str = Year + Month + Day + Hour + Minute + Second + Millisecond + "." + Type;
-            return str;
+            return Year + Month + Day + Hour + Minute + Second + Millisecond + "." + Type;
         }
 
         /// <summary>
